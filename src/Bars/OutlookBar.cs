@@ -159,6 +159,7 @@ namespace MACDemo.Bars
 			// 
 			this.xMenuItem2.Description = "XMenuItem";
 			this.xMenuItem2.Text = "Exit";
+			this.xMenuItem2.Click += new System.EventHandler(this.xMenuItem2_Click);
 			// 
 			// splitter1
 			// 
@@ -494,5 +495,10 @@ namespace MACDemo.Bars
 
 		}
 		#endregion
+
+		private void xMenuItem2_Click(object sender, System.EventArgs e)
+		{
+			this.Close();
+		}
 	}
 }
