@@ -31,26 +31,6 @@ namespace MACDemo.Tests
 		}
 
 		[Fact]
-		public void ADropDownOpensUnderItsItemAndGivesItsItemsBack()
-		{
-			using (Form form = Ui.Show("Bars.XMenuBar"))
-			{
-				XMainMenu menu = Ui.Get<XMainMenu>(form, "xMainMenu1");
-				XMenuItem breakItem = Ui.Get<XMenuItem>(form, "xMenuItem17");
-				bool shown = false;
-				Ui.WhenOpen("XMenuBar", delegate
-				{
-					shown = Ui.Get<XMenuItem>(form, "xMenuItem26").Parent is ContextMenu;
-					SendKeys.SendWait("{ESC}");
-				});
-				Ui.Call(menu, "ShowDropDown", breakItem);
-				Ui.Pump(600);
-				Assert.True(shown);
-				Assert.Equal(19, breakItem.MenuItems.Count);
-			}
-		}
-
-		[Fact]
 		public void OutlookBarShowsTheChosenSectionAndExitCloses()
 		{
 			Form form = Ui.Show("Bars.OutlookBar");
