@@ -100,7 +100,7 @@ namespace MACDemo.Tests
 				AnswerDialog("OK");
 				Ui.Call(Ui.Get<Control>(form, "xTaskItem8"), "OnClick", EventArgs.Empty);
 				Assert.Equal(12f, picker.CalendarFont.Size);
-				Assert.Equal(12f, calendar.Font.Size);
+				Assert.Equal(FontFamily.GenericSerif, calendar.Font.FontFamily);
 
 				Ui.Get<Button>(form, "xButton1").PerformClick();
 				Assert.True(form.IsDisposed);
