@@ -50,7 +50,12 @@ namespace MACDemo.Tests
 			buttons[1].PerformClick();
 			Assert.Same(bar, Ui.Get<XTitleBar>(form, "tlbCalendar").Parent);
 			Assert.Null(mail.Parent);
-			Assert.Equal(DockStyle.Fill, Ui.Get<XTitleBar>(form, "xTitleBar1").Dock);
+			XTitleBar inbox = Ui.Get<XTitleBar>(form, "xTitleBar1");
+			Splitter splitter = Ui.Get<Splitter>(form, "splitter1");
+			splitter.SplitPosition = 300;
+			Assert.Equal(300, bar.Width);
+			Assert.Equal(form.ClientSize.Width, inbox.Right);
+			Assert.Equal(splitter.Right, inbox.Left);
 
 			Ui.Get<XMenuItem>(form, "xMenuItem2").PerformClick();
 			Assert.True(form.IsDisposed);
