@@ -10,18 +10,6 @@ namespace MACDemo.Tests
 {
 	public class EditorsTests
 	{
-		/// <summary>
-		/// Clicks the button of that text on the next modal dialog, such as a colour dialog.
-		/// </summary>
-		private static void AnswerDialog(string button)
-		{
-			Ui.WhenOpen("DialogForm", delegate(Form dialog)
-			{
-				Control[] all = dialog.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).ToArray();
-				all.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
-			});
-		}
-
 		[Fact]
 		public void DropDownPutsThePickedChoiceInTheBoxAndEscapeLeavesIt()
 		{
@@ -84,20 +72,20 @@ namespace MACDemo.Tests
 
 				ColorDialog dialog = Ui.Get<ColorDialog>(form, "colorDialog1");
 				dialog.Color = Color.Red;
-				AnswerDialog("OK");
+				Ui.AnswerDialog("OK");
 				Ui.Call(Ui.Get<Control>(form, "label4"), "OnClick", EventArgs.Empty);
 				Assert.Equal(Color.Red.ToArgb(), Ui.Get<Label>(form, "label4").BackColor.ToArgb());
 				Assert.Equal(Color.Red.ToArgb(), picker.CalendarTitleBackColor.ToArgb());
 				Assert.Equal(Color.Red.ToArgb(), calendar.TitleBackColor.ToArgb());
 
 				dialog.Color = Color.Green;
-				AnswerDialog("Cancel");
+				Ui.AnswerDialog("Cancel");
 				Ui.Call(Ui.Get<Control>(form, "xTaskItem3"), "OnClick", EventArgs.Empty);
 				Assert.Equal(Color.Black.ToArgb(), Ui.Get<Label>(form, "label1").BackColor.ToArgb());
 				Assert.Equal(Color.Black.ToArgb(), picker.CalendarForeColor.ToArgb());
 
 				Ui.Get<FontDialog>(form, "fontDialog1").Font = new Font(FontFamily.GenericSerif, 12f);
-				AnswerDialog("OK");
+				Ui.AnswerDialog("OK");
 				Ui.Call(Ui.Get<Control>(form, "xTaskItem8"), "OnClick", EventArgs.Empty);
 				Assert.Equal(12f, picker.CalendarFont.Size);
 				Assert.Equal(FontFamily.GenericSerif, calendar.Font.FontFamily);

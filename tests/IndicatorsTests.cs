@@ -108,7 +108,7 @@ namespace MACDemo.Tests
 				Assert.Equal("{0} done", column.PercentFormat);
 
 				Ui.Get<ColorDialog>(form, "colorDialog1").Color = Color.Orange;
-				Ui.WhenOpen("DialogForm", dialog => dialog.DialogResult = DialogResult.OK);
+				Ui.AnswerDialog("OK");
 				Ui.Get<Button>(form, "btnBarColor").PerformClick();
 				Assert.Equal(Color.Orange.ToArgb(), row.BarColor.ToArgb());
 				Assert.Equal(Color.Orange.ToArgb(), column.BarColor.ToArgb());

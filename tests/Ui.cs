@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -84,6 +85,18 @@ namespace MACDemo.Tests
 					}
 			};
 			timer.Start();
+		}
+
+		/// <summary>
+		/// Clicks the button of that text on the next modal dialog, such as a colour dialog.
+		/// </summary>
+		public static void AnswerDialog(string button)
+		{
+			WhenOpen("DialogForm", delegate(Form dialog)
+			{
+				Control[] all = dialog.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).ToArray();
+				all.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
+			});
 		}
 	}
 }
