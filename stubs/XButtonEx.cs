@@ -96,12 +96,14 @@ namespace XComponent.Windows.MACUI
 				case XButtonTextureStyle.Vertical:
 					return new HatchBrush(HatchStyle.LightVertical, ControlPaint.Light(color), color);
 				case XButtonTextureStyle.Circled:
-					GraphicsPath circle = new GraphicsPath();
-					circle.AddEllipse(r.X - r.Width / 4, r.Y - r.Height / 2, r.Width * 3 / 2, r.Height * 2);
-					PathGradientBrush brush = new PathGradientBrush(circle);
-					brush.CenterColor = ControlPaint.LightLight(color);
-					brush.SurroundColors = new Color[] { color };
-					return brush;
+					using (GraphicsPath circle = new GraphicsPath())
+					{
+						circle.AddEllipse(r.X - r.Width / 4, r.Y - r.Height / 2, r.Width * 3 / 2, r.Height * 2);
+						PathGradientBrush brush = new PathGradientBrush(circle);
+						brush.CenterColor = ControlPaint.LightLight(color);
+						brush.SurroundColors = new Color[] { color };
+						return brush;
+					}
 				default:
 					return new LinearGradientBrush(new Rectangle(r.X, r.Y, r.Width, r.Height + 1), ControlPaint.Light(color), color, LinearGradientMode.Vertical);
 			}
