@@ -15,7 +15,7 @@ namespace XComponent.Windows.MACUI
 	public class XToolBar : ToolStrip, ISupportInitialize
 	{
 		private readonly XToolBarItemCollection toolBarItems;
-		private XTextEdge textAlign = XTextEdge.Bottom;
+		private XTextEdge textAlign = XTextEdge.Top;
 		private Orientation direction = Orientation.Horizontal;
 
 		public XToolBar()

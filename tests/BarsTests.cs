@@ -74,6 +74,7 @@ namespace MACDemo.Tests
 				Assert.Equal("Outline", bar.Items[2].ToolTipText);
 				Assert.False(bar.Items[20].Available);
 				Assert.True(bar.Items[19].Visible);
+				Assert.Equal(TextImageRelation.TextAboveImage, bar.Items[5].TextImageRelation);
 
 				Ui.Get<RadioButton>(form, "xRadioButton2").Checked = true;
 				Assert.All(bar.Items.Cast<ToolStripItem>(), i => Assert.Equal(TextImageRelation.TextBeforeImage, i.TextImageRelation));
