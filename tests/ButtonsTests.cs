@@ -21,15 +21,21 @@ namespace MACDemo.Tests
 		}
 
 		[Theory]
-		[InlineData(Keys.Enter)]
-		[InlineData(Keys.Escape)]
-		public void LoginClosesOnOkOrCancelByKeyAndOkHasTheFocus(Keys key)
+		[InlineData(Keys.Enter, DialogResult.OK)]
+		[InlineData(Keys.Escape, DialogResult.Cancel)]
+		public void LoginClosesOnOkOrCancelByKeyAndOkHasTheFocus(Keys key, DialogResult answer)
 		{
 			Form form = Ui.Show("Buttons.MACStyle");
 			Assert.Same(Ui.Get<Control>(form, "cmdOK"), form.ActiveControl);
 			Assert.Equal('*', Ui.Get<TextBox>(form, "textBox2").PasswordChar);
 			Ui.Call(form, "ProcessDialogKey", key);
 			Assert.True(form.IsDisposed);
+			// Opened modally, the login tells its caller which way it was closed.
+			using (form = Ui.Open("Buttons.MACStyle"))
+			{
+				Ui.WhenOpen("MACStyle", delegate(Form open) { Ui.Call(open, "ProcessDialogKey", key); });
+				Assert.Equal(answer, form.ShowDialog());
+			}
 		}
 
 		[Fact]

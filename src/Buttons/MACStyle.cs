@@ -149,11 +149,12 @@ namespace MACDemo.Buttons
 		#endregion
 
 		/// <summary>
-		/// Enter also reaches this, since cmdOK is the form's AcceptButton. No DialogResult is set
-		/// here, so a caller using ShowDialog gets Cancel back after the form closes.
+		/// Enter also reaches this, since cmdOK is the form's AcceptButton. A caller using
+		/// ShowDialog gets OK back after the form closes.
 		/// </summary>
 		private void cmdOK_Click(object sender, System.EventArgs e)
 		{
+			this.DialogResult = DialogResult.OK;
 			this.Close();
 		}
 
