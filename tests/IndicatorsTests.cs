@@ -101,6 +101,8 @@ namespace MACDemo.Tests
 				Assert.Equal(XFillStyles.Solid, column.FillStyle);
 				Ui.Get<NumericUpDown>(form, "numStep").Value = 7;
 				Assert.Equal(7, column.Step);
+				Ui.Get<NumericUpDown>(form, "numSegmentWidth").Value = 20;
+				Assert.Equal(20, column.SegmentWidth);
 				Ui.Get<RadioButton>(form, "radDirReverse").Checked = true;
 				Assert.Equal(XRunDirections.ReverseRun, row.Direction);
 				Assert.Equal(XRunDirections.ReverseRun, column.Direction);

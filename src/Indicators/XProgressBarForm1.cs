@@ -553,6 +553,7 @@ namespace MACDemo.Indicators {
 
 		private void numSegmentWidth_ValueChanged(object sender,System.EventArgs e)	{
 			macProgressBar1.SegmentWidth = (int)numSegmentWidth.Value;
+			macProgressBar2.SegmentWidth = (int)numSegmentWidth.Value;
 		}
 
 		private void numMaximum_ValueChanged(object sender,System.EventArgs e) {
