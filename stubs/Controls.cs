@@ -44,17 +44,11 @@ namespace XComponent.Windows.MACUI
 	}
 
 	/// <summary>
-	/// A month calendar that shows its selected-back colour in its title.
+	/// A month calendar whose days show in every font size.
 	/// </summary>
 	public class XMonthCalendar : MonthCalendar
 	{
 		private Font fitted;
-
-		public Color SelectedBackColor
-		{
-			get { return TitleBackColor; }
-			set { TitleBackColor = value; }
-		}
 
 		/// <summary>
 		/// Mono draws a day only where its whole line fits in a cell as high as the font's Height,

@@ -427,8 +427,8 @@ namespace MACDemo.Editors
 			if(this.colorDialog1.ShowDialog() == DialogResult.OK)
 			{
 				this.label4.BackColor = colorDialog1.Color;
-				this.xDateTimePicker1.CalendarSelectedBackColor = colorDialog1.Color;
-				this.xMonthCalendar1.SelectedBackColor = colorDialog1.Color;
+				this.xDateTimePicker1.CalendarTitleBackColor = colorDialog1.Color;
+				this.xMonthCalendar1.TitleBackColor = colorDialog1.Color;
 			}
 		}
 
