@@ -439,7 +439,7 @@ namespace MACDemo.Indicators {
 			this.Name = "XProgressBarForm1";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Progress Bar - Demo";
-			this.Load += new System.EventHandler(this.txtPercentFormat_Load);
+			this.Load += new System.EventHandler(this.XProgressBarForm1_Load);
 			this.Closed += new System.EventHandler(this.XProgressBarForm1_Closed);
 			this.macGroupBox2.ResumeLayout(false);
 			this.macPanel1.ResumeLayout(false);
@@ -450,7 +450,7 @@ namespace MACDemo.Indicators {
 		#endregion
 		#region Method of Windows Form
 		// Loading XProgressBarForm1
-		private void txtPercentFormat_Load(object sender, System.EventArgs e) {
+		private void XProgressBarForm1_Load(object sender, System.EventArgs e) {
 			// The controls are filled from macProgressBar1, so its settings are the starting point
 			// for both bars.
 			this.InitControls();
