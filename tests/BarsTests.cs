@@ -34,7 +34,7 @@ namespace MACDemo.Tests
 		public void OutlookBarShowsTheChosenSectionAndExitCloses()
 		{
 			Form form = Ui.Show("Bars.OutlookBar");
-			XOutlookBar bar = Ui.Get<XOutlookBar>(form, "xTaskPanel1");
+			XOutlookBar bar = Ui.Get<XOutlookBar>(form, "xOutlookBar1");
 			Button[] buttons = bar.Controls.OfType<Button>().OrderBy(b => b.Top).ToArray();
 			Assert.Equal(new[] { "Mail", "Calendar", "Contacts", "Tasks", "Notes", "Folder List", "Shotcuts", "Custom" }, buttons.Select(b => b.Text));
 

@@ -9,7 +9,7 @@ namespace MACDemo.Bars
 	public class OutlookBar : XComponent.Windows.MACUI.XForm
 	{
 		/// <summary>
-		/// Docked between xTaskPanel1 and xTitleBar1. Windows Forms docks controls starting from
+		/// Docked between xOutlookBar1 and xTitleBar1. Windows Forms docks controls starting from
 		/// the end of the form's Controls collection, so xTitleBar1 must stay first there to fill
 		/// only the space left over.
 		/// </summary>
@@ -23,7 +23,7 @@ namespace MACDemo.Bars
 		/// Its Items hold the eight section title bars, Mail through Custom, in the order they were
 		/// added.
 		/// </summary>
-		private XComponent.Windows.MACUI.XOutlookBar xTaskPanel1;
+		private XComponent.Windows.MACUI.XOutlookBar xOutlookBar1;
 		private XComponent.Windows.MACUI.XTitleBar tlbMail;
 		private XComponent.Windows.MACUI.XTitleBar tlbCalendar;
 		private XComponent.Windows.MACUI.XTitleBar xTitleBar4;
@@ -87,7 +87,7 @@ namespace MACDemo.Bars
 			xMenuItem2 = new XComponent.Windows.MACUI.XMenuItem();
 			splitter1 = new System.Windows.Forms.Splitter();
 			xTitleBar1 = new XComponent.Windows.MACUI.XTitleBar();
-			xTaskPanel1 = new XComponent.Windows.MACUI.XOutlookBar();
+			xOutlookBar1 = new XComponent.Windows.MACUI.XOutlookBar();
 			tlbMail = new XComponent.Windows.MACUI.XTitleBar();
 			xSubTitleBar2 = new XComponent.Windows.MACUI.XSubTitleBar();
 			xTreeView2 = new XComponent.Windows.MACUI.XTreeView();
@@ -187,11 +187,11 @@ namespace MACDemo.Bars
 			this.xTitleBar1.TitlePadding = new XComponent.Windows.MACUI.XPadding(5, 1, 5, 1);
 			this.xTitleBar1.Watermark = ((System.Drawing.Image)(resources.GetObject("xTitleBar1.Watermark")));
 			// 
-			// xTaskPanel1
+			// xOutlookBar1
 			// 
-			this.xTaskPanel1.Dock = System.Windows.Forms.DockStyle.Left;
-			this.xTaskPanel1.ImageSize = new System.Drawing.Size(20, 20);
-			this.xTaskPanel1.Items.AddRange(new XComponent.Windows.MACUI.XTitleBar[] {
+			this.xOutlookBar1.Dock = System.Windows.Forms.DockStyle.Left;
+			this.xOutlookBar1.ImageSize = new System.Drawing.Size(20, 20);
+			this.xOutlookBar1.Items.AddRange(new XComponent.Windows.MACUI.XTitleBar[] {
 																						 this.tlbMail,
 																						 this.tlbCalendar,
 																						 this.xTitleBar4,
@@ -200,11 +200,11 @@ namespace MACDemo.Bars
 																						 this.xTitleBar7,
 																						 this.xTitleBar8,
 																						 this.xTitleBar9});
-			this.xTaskPanel1.Location = new System.Drawing.Point(0, 23);
-			this.xTaskPanel1.Name = "xTaskPanel1";
-			this.xTaskPanel1.Size = new System.Drawing.Size(232, 545);
-			this.xTaskPanel1.TabButtonForeColor = System.Drawing.Color.FromArgb(((System.Byte)(90)), ((System.Byte)(89)), ((System.Byte)(90)));
-			this.xTaskPanel1.TabIndex = 0;
+			this.xOutlookBar1.Location = new System.Drawing.Point(0, 23);
+			this.xOutlookBar1.Name = "xOutlookBar1";
+			this.xOutlookBar1.Size = new System.Drawing.Size(232, 545);
+			this.xOutlookBar1.TabButtonForeColor = System.Drawing.Color.FromArgb(((System.Byte)(90)), ((System.Byte)(89)), ((System.Byte)(90)));
+			this.xOutlookBar1.TabIndex = 0;
 			// 
 			// tlbMail
 			// 
@@ -474,7 +474,7 @@ namespace MACDemo.Bars
 			this.Controls.AddRange(new System.Windows.Forms.Control[] {
 																		  this.xTitleBar1,
 																		  this.splitter1,
-																		  this.xTaskPanel1,
+																		  this.xOutlookBar1,
 																		  this.xMainMenu1});
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.Name = "OutlookBar";
