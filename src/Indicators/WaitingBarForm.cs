@@ -431,9 +431,8 @@ namespace MACDemo.Indicators
 
 		private void xMaskedNumericBox2_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			// 13 is the carriage return sent by Enter, so pressing Enter applies the minimum at
-			// once.
-			if(e.KeyChar == 13)
+			// Pressing Enter applies the minimum at once.
+			if(e.KeyChar == (char)Keys.Enter)
 			{
 				xTaskItem6_Click(this, EventArgs.Empty);
 			}
@@ -441,7 +440,7 @@ namespace MACDemo.Indicators
 
 		private void xMaskedNumericBox4_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == 13)
+			if(e.KeyChar == (char)Keys.Enter)
 			{
 				xTaskItem8_Click(this, EventArgs.Empty);
 			}
